@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class MBike : MonoBehaviour
+{
+	public bool crashed;
+	public bool restartBike;
+	public bool ai;
+	public float bikeSpeed;
+}
